@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class VideoTimer : MonoBehaviour
+{
+
+    public VideoTimer () {
+        timer = 10;
+    }
+
+    public void Update () {
+        timer -= Time.deltaTime;
+        // Uses <= because deltaTime steps rarely land exactly on zero; load requests repeat each
+        // frame until unloaded.
+        if (timer <= 0) {
+            Application.LoadLevel("Boss");
+        }
+    }
+}
