@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class SceneLoader : MonoBehaviour
 {
+    public string newScene;
 
     /// <summary>
     /// Fires for any collider entering, so the tag check keeps other objects from loading the

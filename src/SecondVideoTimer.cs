@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class SecondVideoTimer : MonoBehaviour
 {
+    public float timer;
 
     public SecondVideoTimer () {
         timer = 10;

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class VideoTimer : MonoBehaviour
 {
+    public float timer;
 
     public VideoTimer () {
         timer = 10;
